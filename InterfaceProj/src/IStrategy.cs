@@ -1,0 +1,7 @@
+namespace InterfaceProj
+{
+    public interface IStrategy
+    {
+        bool ProcessMessage(string strXML, out string strMsg);
+    }
+}
